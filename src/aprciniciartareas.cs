@@ -35,6 +35,22 @@ namespace GeneXus.Programs {
 			dsDefault = context.GetDataStore("Default");
 		}
 
+		/// <summary>
+		/// The program's start: a standalone run. When it ends with an error, the message goes to
+		/// standard error; Gx_err is the exit code.
+		/// </summary>
+		public static int Main( String[] args )
+		{
+			aprciniciartareas objaprciniciartareas;
+			objaprciniciartareas = new aprciniciartareas();
+			objaprciniciartareas.execute();
+			if ( objaprciniciartareas.context.Gx_err != 0 )
+			{
+				Console.Error.WriteLine(objaprciniciartareas.Gx_emsg);
+			}
+			return objaprciniciartareas.context.Gx_err;
+		}
+
 		public void release() {
 		}
 
