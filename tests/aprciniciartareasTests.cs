@@ -36,21 +36,22 @@ namespace GeneXus.Programs.Tests {
 			new String[] { "Roles", "Listado de Roles", "WWRoles" },
 		};
 
-		// The program's own setting, on a connection of the test's that no pool keeps open.
-		static readonly String connectionString = testConnectionString();
+		// One connection of the test's own, out of the program's pool and open for every query, so
+		// that no connection of the test's that is still closing on the server is counted.
+		static readonly MySqlConnection connection = open();
 
-		static String testConnectionString( )
+		static MySqlConnection open( )
 		{
 			GxContext context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
-			return new MySqlConnectionStringBuilder(((GxDataStore)context.GetDataStore("Default")).ConnectionString) { Pooling = false }.ConnectionString;
+			MySqlConnection connection = new MySqlConnection(new MySqlConnectionStringBuilder(((GxDataStore)context.GetDataStore("Default")).ConnectionString) { Pooling = false }.ConnectionString);
+			connection.Open();
+			return connection;
 		}
 
 		static List<Object[]> query( String sql )
 		{
 			List<Object[]> rows = new List<Object[]>();
-			using MySqlConnection connection = new MySqlConnection(connectionString);
-			connection.Open();
 			using MySqlCommand cmd = new MySqlCommand(sql, connection);
 			using MySqlDataReader reader = cmd.ExecuteReader();
 			while ( reader.Read() )
@@ -134,6 +135,7 @@ namespace GeneXus.Programs.Tests {
 				new aprciniciartareas(context).execute();
 				Assert.Equal(before + 19, count());
 				Assert.Equal(0, context.Gx_err);
+				waitFor(() => connections() == 1);
 				Assert.Equal(1, connections());
 			}
 			finally
