@@ -25,7 +25,6 @@ namespace GeneXus.Application {
 		readonly Dictionary<String, GxDataStore> dataStores = new Dictionary<String, GxDataStore>();
 
 		public short Gx_err { get; set; }
-		public String Theme { get; private set; }
 
 		public IGxDataStore GetDataStore( String name )
 		{
@@ -48,9 +47,11 @@ namespace GeneXus.Application {
 			}
 		}
 
+		/// <summary>
+		/// The stand-in shows no screens, so a theme has nothing to change.
+		/// </summary>
 		public void SetDefaultTheme( String name )
 		{
-			Theme = name;
 		}
 
 		/// <summary>
