@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
 				// only the last insert. An earlier failure followed by a success leaves them
 				// cleared.
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(2) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -216,7 +216,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(4) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -245,7 +245,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(6) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(8) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(10) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -334,7 +334,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(12) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(14) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(16) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -421,7 +421,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(18) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -450,7 +450,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(20) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -479,7 +479,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(22) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -510,7 +510,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(24) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -539,7 +539,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(26) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -568,7 +568,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(28) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -597,7 +597,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(30) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -626,7 +626,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(32) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -655,7 +655,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(34) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -684,7 +684,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(36) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
