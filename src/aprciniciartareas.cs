@@ -731,7 +731,6 @@ namespace GeneXus.Programs {
 			A465TareaObjeto = "";
 			A466TareaModo = "";
 			A470TareaMenuLink = "";
-			scmdbuf = "";
 			// One-element arrays: getResults writes the TareaId into slot 0, and executePrivate
 			// reads it from that same array.
 			P007Q3_A463TareaId = new short[1] ;
@@ -889,8 +888,6 @@ namespace GeneXus.Programs {
 		private short A469TareaPosicion;
 		private short A468TareaPadreId;
 		private short A463TareaId;
-		private int GX_INS94 ;
-		private String scmdbuf ;
 		private String Gx_emsg ;
 		private bool A467TareaMenu ;
 		/// <summary>
