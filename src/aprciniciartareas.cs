@@ -125,10 +125,8 @@ namespace GeneXus.Programs {
 			// 1 to 19 in the order they are inserted.
 			A469TareaPosicion = 1;
 			A468TareaPadreId = 0;
-			// Only the second assignment counts. The n flag is passed just ahead of TareaPadreId,
-			// whose parameter is nullable, and because it ends true the parent id is sent as null
-			// instead of the 0 set above.
-			n468TareaPadreId = false;
+			// The n flag is passed just ahead of TareaPadreId, whose parameter is nullable, and
+			// because it is true the parent id is sent as null instead of the 0 set above.
 			n468TareaPadreId = true;
 			/* Using cursor P007Q2 */
 			pr_default.execute(0, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -173,7 +171,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 2;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q4 */
 			pr_default.execute(2, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -202,7 +199,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 3;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q6 */
 			pr_default.execute(4, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -231,7 +227,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 4;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q8 */
 			pr_default.execute(6, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -260,7 +255,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 5;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q10 */
 			pr_default.execute(8, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -289,7 +283,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 6;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q12 */
 			pr_default.execute(10, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -320,7 +313,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 7;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q14 */
 			pr_default.execute(12, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -349,7 +341,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 8;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q16 */
 			pr_default.execute(14, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -378,7 +369,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 9;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q18 */
 			pr_default.execute(16, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -407,7 +397,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 10;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q20 */
 			pr_default.execute(18, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -436,7 +425,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 11;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q22 */
 			pr_default.execute(20, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -465,7 +453,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 12;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q24 */
 			pr_default.execute(22, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -496,7 +483,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 13;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q26 */
 			pr_default.execute(24, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -525,7 +511,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 14;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q28 */
 			pr_default.execute(26, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -554,7 +539,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 15;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q30 */
 			pr_default.execute(28, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -583,7 +567,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 16;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q32 */
 			pr_default.execute(30, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -612,7 +595,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 17;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q34 */
 			pr_default.execute(32, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -641,7 +623,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 18;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q36 */
 			pr_default.execute(34, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
@@ -670,7 +651,6 @@ namespace GeneXus.Programs {
 			A470TareaMenuLink = "";
 			A469TareaPosicion = 19;
 			A468TareaPadreId = 0;
-			n468TareaPadreId = false;
 			n468TareaPadreId = true;
 			/* Using cursor P007Q38 */
 			pr_default.execute(36, new Object[] {A464TareaNombre, A462TareaDescripcion, A465TareaObjeto, A466TareaModo, A467TareaMenu, A470TareaMenuLink, A469TareaPosicion, n468TareaPadreId, A468TareaPadreId});
